@@ -948,6 +948,46 @@ namespace Galrivio.SpringViewLib.Widgets {
 #pragma warning restore 0169, 0414
 
 		/// <summary>
+		/// The one implementor that the Refresh and LoadMore events share; SetListener holds it while
+		/// a handler is subscribed.
+		/// </summary>
+		WeakReference? weak_implementor_SetListener;
+
+		public event EventHandler LoadMore {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Galrivio.SpringViewLib.Widgets.SpringView.IOnFreshListener, global::Galrivio.SpringViewLib.Widgets.SpringView.IOnFreshListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIOnFreshListenerImplementor,
+						SetListener,
+						__h => __h.OnLoadMoreHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Galrivio.SpringViewLib.Widgets.SpringView.IOnFreshListener, global::Galrivio.SpringViewLib.Widgets.SpringView.IOnFreshListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Galrivio.SpringViewLib.Widgets.SpringView.IOnFreshListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnLoadMoreHandler -= value);
+			}
+		}
+
+		public event EventHandler Refresh {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Galrivio.SpringViewLib.Widgets.SpringView.IOnFreshListener, global::Galrivio.SpringViewLib.Widgets.SpringView.IOnFreshListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIOnFreshListenerImplementor,
+						SetListener,
+						__h => __h.OnRefreshHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Galrivio.SpringViewLib.Widgets.SpringView.IOnFreshListener, global::Galrivio.SpringViewLib.Widgets.SpringView.IOnFreshListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Galrivio.SpringViewLib.Widgets.SpringView.IOnFreshListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnRefreshHandler -= value);
+			}
+		}
+
+		/// <summary>
 		/// Wraps a Java DragHander that has no managed peer, so managed code can call it through
 		/// IDragHander.
 		/// </summary>
