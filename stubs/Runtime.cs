@@ -115,7 +115,7 @@ namespace Android.Runtime
 
 		public static IntPtr ToLocalJniHandle (IJavaObject? value) => value?.Handle ?? IntPtr.Zero;
 
-		public static unsafe IntPtr StartCreateInstance (string jniClassName, string signature, params JValue [] constructorParameters) => Vm.Alloc (Vm.FindClass (jniClassName)).Handle;
+		public static IntPtr StartCreateInstance (string jniClassName, string signature, params JValue [] constructorParameters) => Vm.Alloc (Vm.FindClass (jniClassName)).Handle;
 
 		public static unsafe void FinishCreateInstance (IntPtr instance, string signature, params JValue [] constructorParameters)
 		{

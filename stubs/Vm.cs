@@ -52,7 +52,6 @@ namespace Java.Interop
 	{
 		public string Name = "";
 		public JClass? Super;
-		public bool IsInterface;
 		public Type Impl = typeof (JObject);
 		public readonly List<JClass> Interfaces = new ();
 		public readonly Dictionary<string, JMethod> Methods = new ();
@@ -165,7 +164,7 @@ namespace Java.Interop
 			if (classes.TryGetValue (name, out var cls))
 				return cls;
 			if (type.IsInterface && Impl (name) == null)
-				return classes [name] = new JClass { Name = name, IsInterface = true };
+				return classes [name] = new JClass { Name = name };
 			if (reg != null && (reg.DoNotGenerateAcw || type.IsInterface))
 				return FindClass (name);
 			var bound = type.BaseType!;
@@ -224,7 +223,7 @@ namespace Java.Interop
 		static JClass Define (string name, Type impl)
 		{
 			var baseImpl = impl.BaseType;
-			var cls = classes [name] = new JClass { Name = name, Impl = impl, IsInterface = impl.IsInterface };
+			var cls = classes [name] = new JClass { Name = name, Impl = impl };
 			if (!impl.IsInterface && impl != typeof (JObject))
 				cls.Super = FindClass (Reg (baseImpl!)?.Name ?? "java/lang/Object");
 			foreach (var i in impl.GetInterfaces ().Where (i => Reg (i) != null))
