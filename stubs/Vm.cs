@@ -176,8 +176,8 @@ namespace Java.Interop
 				cls.Interfaces.Add (ClassFor (i));
 				var map = type.GetInterfaceMap (i);
 				for (int k = 0; k < map.InterfaceMethods.Length; k++)
-					if (Reg (map.TargetMethods [k].DeclaringType!) is not { DoNotGenerateAcw: true })
-						AddNative (cls, Reg (map.InterfaceMethods [k])!, i);
+					if (Reg (map.TargetMethods [k].DeclaringType!) is not { DoNotGenerateAcw: true } && Reg (map.InterfaceMethods [k]) is { } r)
+						AddNative (cls, r, i);
 			}
 			for (var t = type; t != bound; t = t.BaseType!)
 				foreach (var m in t.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))

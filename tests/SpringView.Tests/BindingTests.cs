@@ -76,6 +76,18 @@ namespace Galrivio.SpringViewLib.Tests
 			Assert.Equal (0, footer.GetDragMaxHeight (view));
 		}
 
+		class BrokenHander : Hander, SpringView.IDragHander
+		{
+			public new View GetView (LayoutInflater? inflater, ViewGroup? viewGroup) => throw new System.InvalidOperationException ("no view");
+		}
+
+		[Fact]
+		public void AManagedExceptionInACallbackReachesTheCaller ()
+		{
+			var sv = new SpringView (Application.Context, null!);
+			Assert.Throws<System.InvalidOperationException> (() => sv.Header = new BrokenHander ());
+		}
+
 		class RaisedFooter : Footer
 		{
 			public override int GetDragLimitHeight (View rootView) => base.GetDragLimitHeight (rootView) + 5;
