@@ -213,11 +213,12 @@ namespace Java.Interop
 
 			public unsafe void InvokeVirtualVoidMethod (string encodedMember, global::Java.Lang.Object self, JniArgumentValue* parameters) => Virtual (encodedMember, self, parameters);
 
-			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, global::Java.Lang.Object self, JniArgumentValue* parameters)
-				=> new (Vm.Handle (Vm.Call (Vm.Get (self.Handle)!, encodedMember, Vm.FromJni (encodedMember, (long*) parameters))));
+			/// <summary>Always virtual dispatch.</summary>
+			static unsafe object? Abstract (string id, global::Java.Lang.Object self, JniArgumentValue* parameters) => Vm.Call (Vm.Get (self.Handle)!, id, Vm.FromJni (id, (long*) parameters));
 
-			public unsafe void InvokeAbstractVoidMethod (string encodedMember, global::Java.Lang.Object self, JniArgumentValue* parameters)
-				=> Vm.Call (Vm.Get (self.Handle)!, encodedMember, Vm.FromJni (encodedMember, (long*) parameters));
+			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, global::Java.Lang.Object self, JniArgumentValue* parameters) => new (Vm.Handle (Abstract (encodedMember, self, parameters)));
+
+			public unsafe void InvokeAbstractVoidMethod (string encodedMember, global::Java.Lang.Object self, JniArgumentValue* parameters) => Abstract (encodedMember, self, parameters);
 		}
 
 		public sealed class JniStaticMethods

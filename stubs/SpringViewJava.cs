@@ -205,7 +205,7 @@ namespace Java.Interop
 				Vm.Call (EndHander!, "onLimitDes.(Landroid/view/View;Z)V", EndView, dy < 0);
 			offset = end * now;
 			Relayout ();
-			Vm.Call (EndHander!, $"onDropAnim.(Landroid/view/View;I)V", EndView, (int) now);
+			Vm.Call (EndHander!, "onDropAnim.(Landroid/view/View;I)V", EndView, (int) now);
 		}
 
 		void Release ()
