@@ -79,7 +79,9 @@ namespace Galrivio.SpringViewLib.Containers
             // When a managed subclass calls this base method, Java.Interop compares the instance
             // type with ThresholdType and makes a non-virtual call. That reaches the Java
             // implementation instead of looping back into the override.
-            return _members.InstanceMethods.InvokeVirtualInt32Method(__id, this, __args);
+            var __rm = _members.InstanceMethods.InvokeVirtualInt32Method(__id, this, __args);
+            GC.KeepAlive(rootView);
+            return __rm;
         }
 
         /// <summary>
@@ -117,7 +119,9 @@ namespace Galrivio.SpringViewLib.Containers
 
             var __args = stackalloc global::Java.Interop.JniArgumentValue[1];
             __args[0] = new global::Java.Interop.JniArgumentValue((rootView == null) ? IntPtr.Zero : ((global::Java.Lang.Object)rootView).Handle);
-            return _members.InstanceMethods.InvokeVirtualInt32Method(__id, this, __args);
+            var __rm = _members.InstanceMethods.InvokeVirtualInt32Method(__id, this, __args);
+            GC.KeepAlive(rootView);
+            return __rm;
         }
 
         static Delegate cb_getDragMaxHeight_Landroid_view_View_;
@@ -145,7 +149,9 @@ namespace Galrivio.SpringViewLib.Containers
 
             var __args = stackalloc global::Java.Interop.JniArgumentValue[1];
             __args[0] = new global::Java.Interop.JniArgumentValue((rootView == null) ? IntPtr.Zero : ((global::Java.Lang.Object)rootView).Handle);
-            return _members.InstanceMethods.InvokeVirtualInt32Method(__id, this, __args);
+            var __rm = _members.InstanceMethods.InvokeVirtualInt32Method(__id, this, __args);
+            GC.KeepAlive(rootView);
+            return __rm;
         }
 
         static Delegate cb_getDragSpringHeight_Landroid_view_View_;

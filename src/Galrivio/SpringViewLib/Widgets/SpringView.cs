@@ -1099,6 +1099,7 @@ namespace Galrivio.SpringViewLib.Widgets {
 				// A virtual call on the wrapped object, so the Java implementation's own override
 				// runs.
 				var __rm = JNIEnv.CallIntMethod (Handle, id_getDragLimitHeight_Landroid_view_View_, __args);
+				GC.KeepAlive (rootView);
 				return __rm;
 			}
 
@@ -1131,6 +1132,7 @@ namespace Galrivio.SpringViewLib.Widgets {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (rootView);
 				var __rm = JNIEnv.CallIntMethod (Handle, id_getDragMaxHeight_Landroid_view_View_, __args);
+				GC.KeepAlive (rootView);
 				return __rm;
 			}
 
@@ -1160,6 +1162,7 @@ namespace Galrivio.SpringViewLib.Widgets {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (rootView);
 				var __rm = JNIEnv.CallIntMethod (Handle, id_getDragSpringHeight_Landroid_view_View_, __args);
+				GC.KeepAlive (rootView);
 				return __rm;
 			}
 
@@ -1192,6 +1195,8 @@ namespace Galrivio.SpringViewLib.Widgets {
 				__args [0] = new JValue (inflater);
 				__args [1] = new JValue (viewGroup);
 				var __rm = JNIEnv.CallObjectMethod  (Handle, id_getView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_, __args);
+				GC.KeepAlive (inflater);
+				GC.KeepAlive (viewGroup);
 				// The returned local reference is released by the wrapper lookup.
 				return global::Java.Lang.Object.GetObject<global::Android.Views.View> (__rm, JniHandleOwnership.TransferLocalRef)!;
 			}
@@ -1225,6 +1230,7 @@ namespace Galrivio.SpringViewLib.Widgets {
 				// dy.
 				__args [1] = new JValue (dy);
 				JNIEnv.CallVoidMethod (Handle, id_onDropAnim_Landroid_view_View_I, __args);
+				GC.KeepAlive (rootView);
 			}
 
 			static Delegate cb_onFinishAnim;
@@ -1281,6 +1287,7 @@ namespace Galrivio.SpringViewLib.Widgets {
 				// the boolean.
 				__args [1] = new JValue (upOrDown);
 				JNIEnv.CallVoidMethod (Handle, id_onLimitDes_Landroid_view_View_Z, __args);
+				GC.KeepAlive (rootView);
 			}
 
 			static Delegate cb_onPreDrag_Landroid_view_View_;
@@ -1309,6 +1316,7 @@ namespace Galrivio.SpringViewLib.Widgets {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (rootView);
 				JNIEnv.CallVoidMethod (Handle, id_onPreDrag_Landroid_view_View_, __args);
+				GC.KeepAlive (rootView);
 			}
 
 			static Delegate cb_onStartAnim;
