@@ -53,7 +53,6 @@ namespace Galrivio.SpringViewLib.Containers
             GC.KeepAlive(viewGroup);
             return __r;
         }
-        #pragma warning restore 0169
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.galrivio.springview.container']/class[@name='BaseFooter']/method[@name='onDropAnim' and count(parameter)=2 and parameter[1][@type='android.view.View'] and parameter[2][@type='int']]"
         [global::Android.Runtime.Register("onDropAnim", "(Landroid/view/View;I)V", "GetOnDropAnim_Landroid_view_View_IHandler")]
@@ -68,7 +67,6 @@ namespace Galrivio.SpringViewLib.Containers
             _members.InstanceMethods.InvokeAbstractVoidMethod(__id, this, __args);
             GC.KeepAlive(rootView);
         }
-        #pragma warning restore 0169
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.galrivio.springview.container']/class[@name='BaseFooter']/method[@name='onFinishAnim' and count(parameter)=0]"
         [global::Android.Runtime.Register("onFinishAnim", "()V", "GetOnFinishAnimHandler")]
@@ -79,7 +77,6 @@ namespace Galrivio.SpringViewLib.Containers
             // A method without parameters passes a null argument pointer.
             _members.InstanceMethods.InvokeAbstractVoidMethod(__id, this, null);
         }
-        #pragma warning restore 0169
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.galrivio.springview.container']/class[@name='BaseFooter']/method[@name='onLimitDes' and count(parameter)=2 and parameter[1][@type='android.view.View'] and parameter[2][@type='boolean']]"
         [global::Android.Runtime.Register("onLimitDes", "(Landroid/view/View;Z)V", "GetOnLimitDes_Landroid_view_View_ZHandler")]
@@ -93,7 +90,6 @@ namespace Galrivio.SpringViewLib.Containers
             _members.InstanceMethods.InvokeAbstractVoidMethod(__id, this, __args);
             GC.KeepAlive(rootView);
         }
-        #pragma warning restore 0169
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.galrivio.springview.container']/class[@name='BaseFooter']/method[@name='onPreDrag' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
         [global::Android.Runtime.Register("onPreDrag", "(Landroid/view/View;)V", "GetOnPreDrag_Landroid_view_View_Handler")]
@@ -106,7 +102,6 @@ namespace Galrivio.SpringViewLib.Containers
             _members.InstanceMethods.InvokeAbstractVoidMethod(__id, this, __args);
             GC.KeepAlive(rootView);
         }
-        #pragma warning restore 0169
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.galrivio.springview.container']/class[@name='BaseFooter']/method[@name='onStartAnim' and count(parameter)=0]"
         [global::Android.Runtime.Register("onStartAnim", "()V", "GetOnStartAnimHandler")]
@@ -116,7 +111,6 @@ namespace Galrivio.SpringViewLib.Containers
 
             _members.InstanceMethods.InvokeAbstractVoidMethod(__id, this, null);
         }
-        #pragma warning restore 0169
         #endregion
     }
 }
