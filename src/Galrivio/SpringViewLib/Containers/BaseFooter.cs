@@ -53,7 +53,7 @@ namespace Galrivio.SpringViewLib.Containers
             // A non-zero handle means a Java object is already bound to this instance, for example
             // when the runtime activates it for a Java-created object. Creating a second Java
             // object here would leave this managed instance wrapping the wrong one.
-            if (((global::Java.Lang.Object)this).Handle != IntPtr.Zero)
+            if (Handle != IntPtr.Zero)
                 return;
 
             // Passing the runtime type lets a managed subclass be created as its own generated
@@ -187,7 +187,7 @@ namespace Galrivio.SpringViewLib.Containers
         static IntPtr n_GetView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_(IntPtr jnienv, IntPtr native__this, IntPtr native_inflater, IntPtr native_viewGroup)
         {
             global::Galrivio.SpringViewLib.Containers.BaseFooter __this = global::Java.Lang.Object.GetObject<global::Galrivio.SpringViewLib.Containers.BaseFooter>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Android.Views.LayoutInflater? inflater = global::Java.Lang.Object.GetObject<global::Android.Views.LayoutInflater>(native_inflater, JniHandleOwnership.DoNotTransfer)!;
+            global::Android.Views.LayoutInflater? inflater = global::Java.Lang.Object.GetObject<global::Android.Views.LayoutInflater>(native_inflater, JniHandleOwnership.DoNotTransfer);
             global::Android.Views.ViewGroup? viewGroup = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup>(native_viewGroup, JniHandleOwnership.DoNotTransfer);
             global::Android.Views.View __ret = __this.GetView(inflater, viewGroup);
             // This returns a new local reference for Java to own. A null view becomes a null Java
@@ -212,9 +212,8 @@ namespace Galrivio.SpringViewLib.Containers
         static void n_OnDropAnim_Landroid_view_View_I(IntPtr jnienv, IntPtr native__this, IntPtr native_rootView, int dy)
         {
             global::Galrivio.SpringViewLib.Containers.BaseFooter __this = global::Java.Lang.Object.GetObject<global::Galrivio.SpringViewLib.Containers.BaseFooter>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            // The null-forgiving operator only silences the compiler. A null Java view still
-            // reaches OnDropAnim as null.
-            global::Android.Views.View? rootView = global::Java.Lang.Object.GetObject<global::Android.Views.View>(native_rootView, JniHandleOwnership.DoNotTransfer)!;
+            // A null Java view reaches OnDropAnim as null.
+            global::Android.Views.View? rootView = global::Java.Lang.Object.GetObject<global::Android.Views.View>(native_rootView, JniHandleOwnership.DoNotTransfer);
             __this.OnDropAnim(rootView, dy);
         }
         #pragma warning restore 0169
@@ -258,7 +257,7 @@ namespace Galrivio.SpringViewLib.Containers
         static void n_OnLimitDes_Landroid_view_View_Z(IntPtr jnienv, IntPtr native__this, IntPtr native_rootView, bool upOrDown)
         {
             global::Galrivio.SpringViewLib.Containers.BaseFooter __this = global::Java.Lang.Object.GetObject<global::Galrivio.SpringViewLib.Containers.BaseFooter>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Android.Views.View? rootView = global::Java.Lang.Object.GetObject<global::Android.Views.View>(native_rootView, JniHandleOwnership.DoNotTransfer)!;
+            global::Android.Views.View? rootView = global::Java.Lang.Object.GetObject<global::Android.Views.View>(native_rootView, JniHandleOwnership.DoNotTransfer);
             __this.OnLimitDes(rootView, upOrDown);
         }
         #pragma warning restore 0169
@@ -279,7 +278,7 @@ namespace Galrivio.SpringViewLib.Containers
         static void n_OnPreDrag_Landroid_view_View_(IntPtr jnienv, IntPtr native__this, IntPtr native_rootView)
         {
             global::Galrivio.SpringViewLib.Containers.BaseFooter __this = global::Java.Lang.Object.GetObject<global::Galrivio.SpringViewLib.Containers.BaseFooter>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Android.Views.View? rootView = global::Java.Lang.Object.GetObject<global::Android.Views.View>(native_rootView, JniHandleOwnership.DoNotTransfer)!;
+            global::Android.Views.View? rootView = global::Java.Lang.Object.GetObject<global::Android.Views.View>(native_rootView, JniHandleOwnership.DoNotTransfer);
             __this.OnPreDrag(rootView);
         }
         #pragma warning restore 0169

@@ -25,7 +25,7 @@ namespace Galrivio.SpringViewLib.Widgets
 					global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/galrivio/springview/widget/SpringView_OnFreshListenerImplementor", "()V"),
 					JniHandleOwnership.TransferLocalRef)
 			{
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				this.sender = sender;
 			}
 
