@@ -6,13 +6,11 @@ namespace Com.Galrivio.SpringViewLib
 {
 	/// <summary>
 	/// 动画监听
+	/// Deriving from Java.Lang.Object provides the Java peer that Android needs to call this
+	/// listener.
 	/// </summary>
 	sealed class MyAnimationListener : Object, Animation.IAnimationListener
 	{
-		/// <summary>
-		/// Deriving from Java.Lang.Object provides the Java peer that Android needs to call this
-		/// listener.
-		/// </summary>
 		private readonly Action<Animation> _onAnimationStartAction;
 		private readonly Action<Animation> _onAnimationEndAction;
 		private readonly Action<Animation> _onAnimationRepeatAction;

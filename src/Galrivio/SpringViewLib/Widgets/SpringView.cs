@@ -531,8 +531,8 @@ namespace Galrivio.SpringViewLib.Widgets {
 		static void n_CallFreshDelay (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Galrivio.SpringViewLib.Widgets.SpringView __this = global::Java.Lang.Object.GetObject<global::Galrivio.SpringViewLib.Widgets.SpringView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// Handler for the zero-argument overload; it is kept apart from the (int) overload by
-			// the "_I" suffix in its name.
+			// Handler for the zero-argument overload; the (int) overload's handler carries the
+			// "_I" suffix.
 			__this.CallFreshDelay ();
 		}
 #pragma warning restore 0169
