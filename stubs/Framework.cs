@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.Runtime;
+using Android.Views;
 using Java.Interop;
 
 namespace Java.Lang
@@ -282,8 +283,8 @@ namespace Java.Interop
 		public int [] Ids = Array.Empty<int> ();
 		public float [] Ys = Array.Empty<float> ();
 
-		public int ActionMasked => Action & 0xff;
-		public int ActionIndex => Action >> 8;
+		public MotionEventActions ActionMasked => (MotionEventActions) (Action & 0xff);
+		public int ActionIndex => Action >> (int) MotionEventActions.PointerIndexShift;
 
 		/// <summary>The y of that pointer, or of the first one when it is not in this event.</summary>
 		public float YOf (int id) => Ys [Math.Max (0, Array.IndexOf (Ids, id))];

@@ -5,6 +5,7 @@
 using System;
 using System.Linq;
 using Android.Runtime;
+using Android.Views;
 
 namespace Java.Interop
 {
@@ -47,7 +48,7 @@ namespace Java.Interop
 	[Register ("com/galrivio/springview/widget/SpringView")]
 	sealed class JSpringView : JViewGroup
 	{
-		const string Hander = "(Landroid/view/View;)";
+		const string ViewParameter = "(Landroid/view/View;)";
 		const int DefaultDelay = 500, Frame = 16;
 		const int Rest = 0, Pulling = 1, Open = 2, Closing = 3;
 
@@ -138,7 +139,7 @@ namespace Java.Interop
 
 		JView? EndView => end > 0 ? headerView : footerView;
 
-		int Height (string which) => (int) Vm.Call (EndHander!, $"getDrag{which}Height.{Hander}I", EndView)!;
+		int Height (string which) => (int) Vm.Call (EndHander!, $"getDrag{which}Height.{ViewParameter}I", EndView)!;
 
 		[Register ("onLayout", "(ZIIII)V", "")]
 		void onLayout (bool changed, int l, int t, int r, int b)
@@ -161,11 +162,11 @@ namespace Java.Interop
 		bool dispatchTouchEvent (JMotionEvent ev)
 		{
 			Vm.Call (this, "dealMulTouchEvent.(Landroid/view/MotionEvent;)V", ev);
-			if (ev.ActionMasked == 2) {
+			if (ev.ActionMasked == MotionEventActions.Move) {
 				float y = ev.YOf (activeId);
 				Drag (y - lastY);
 				lastY = y;
-			} else if (ev.ActionMasked is 1 or 3) {
+			} else if (ev.ActionMasked is MotionEventActions.Up or MotionEventActions.Cancel) {
 				Release ();
 			}
 			return true;
@@ -176,9 +177,9 @@ namespace Java.Interop
 		void dealMulTouchEvent (JMotionEvent ev)
 		{
 			int i = ev.ActionIndex;
-			if (ev.ActionMasked == 6 && ev.Ids [i] == activeId)
+			if (ev.ActionMasked == MotionEventActions.PointerUp && ev.Ids [i] == activeId)
 				i = i == 0 ? 1 : 0;
-			else if (ev.ActionMasked is not (0 or 5))
+			else if (ev.ActionMasked is not (MotionEventActions.Down or MotionEventActions.PointerDown))
 				return;
 			activeId = ev.Ids [i];
 			lastY = ev.Ys [i];
@@ -193,7 +194,7 @@ namespace Java.Interop
 						|| Content != null && (bool) Vm.Call (Content, "canScrollVertically.(I)Z", -end)!)
 					return;
 				state = Pulling;
-				Vm.Call (EndHander, $"onPreDrag.{Hander}V", EndView);
+				Vm.Call (EndHander, $"onPreDrag.{ViewParameter}V", EndView);
 			}
 			if (state != Pulling)
 				return;

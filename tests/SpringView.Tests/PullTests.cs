@@ -138,10 +138,10 @@ namespace Galrivio.SpringViewLib.Tests
 		{
 			var sv = Support.Widget (out var content, out _, out _);
 			sv.Pull (0, false, 60);
-			sv.Touch (MotionEventActions.PointerDown | (MotionEventActions) (1 << 8), (0, 60), (1, 500));
+			sv.Touch (MotionEventActions.PointerDown | (MotionEventActions) (1 << (int) MotionEventActions.PointerIndexShift), (0, 60), (1, 500));
 			sv.Touch (MotionEventActions.Move, (0, 60), (1, 540));
 			Assert.Equal (50, content.Top);
-			sv.Touch (MotionEventActions.PointerUp | (MotionEventActions) (1 << 8), (0, 60), (1, 540));
+			sv.Touch (MotionEventActions.PointerUp | (MotionEventActions) (1 << (int) MotionEventActions.PointerIndexShift), (0, 60), (1, 540));
 			sv.Touch (MotionEventActions.Move, (0, 80));
 			Assert.Equal (60, content.Top);
 		}
